@@ -85,6 +85,9 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
                     // A new object is built and assigned to emisOut, replacing the caller's
                     // object.
                     EmisData aucEmisLocalData = new EmisData();    // APU emissions local data object
+                    // Set to grams before loading so the gram-per-minute indices are stored
+                    // without rescaling.
+                    aucEmisLocalData.setUnits(EmisData.UnitType.grams);
 
                     //assign EF value to aucEmisLocalData_
                     double HC_TOG = apuEmisData.GetHCEF() * 1.156234049;
@@ -97,10 +100,6 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
                     aucEmisLocalData.set(EmisData.Pollutant.SOx, apuEmisData.GetSoxEF());
                     aucEmisLocalData.set(EmisData.Pollutant.PM10, apuEmisData.GetPMEF());
                     aucEmisLocalData.set(EmisData.Pollutant.PM25, apuEmisData.GetPMEF());
-                    // Units are switched after the values are set; set stores raw numbers, so
-                    // gram-per-minute indices are read in the current kilogram units and then
-                    // rescaled by 1000.
-                    aucEmisLocalData.setUnits(EmisData.UnitType.grams);
 
                     //set APU emission rate based on APU time, which is under seconds unit
                     //here convert seconds to minute for emission calculation
@@ -138,13 +137,13 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
             ref EmisData emisOut)
         {
             //No Gse emissions for T & Gs
-            if (opType == OPTYPE.OP_TG)
+            if (opType == OPTYPE.TOUCHGO)
             {
                 return "No GSE emissions for touch-and-gos.";
             }
 
             //No Gse emissions for cruise
-            else if (opType != OPTYPE.OP_DEPARTURE && opType != OPTYPE.OP_ARRIVAL)
+            else if (opType != OPTYPE.DEPART && opType != OPTYPE.APPROACH)
             {
                 return "No GSE emissions for this operation type.";
             }
@@ -246,7 +245,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
 
             //calculate pollutant emissions
             //Total power*LoadFactor*opTime/60 for conversion of sec to minutes
-            gseEmisLocalData *= ((double)assignedGse.Power * (double)assignedGse.Loadfactor / 100.0 * (opType == OPTYPE.OP_DEPARTURE ? assignedGse.OpTimeD : assignedGse.OpTimeA));
+            gseEmisLocalData *= ((double)assignedGse.Power * (double)assignedGse.Loadfactor / 100.0 * (opType == OPTYPE.DEPART ? assignedGse.OpTimeD : assignedGse.OpTimeA));
             // Example: 100 hp at 50% for 600 s scales each factor by 100 * 0.5 * 600 / 60 = 500.
             gseEmisLocalData /= 60.0;
 
