@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Alt.Fuel_GUI;
-using AvionOperationsPkg;
 
 using GARMETIX.QUAMEMEX.AEDT.LocalStudyData;
 using Alt.Fuel_GUI.StudyTables;
-using LocalStudyData;
+using GroundEmissions = GARMETIX.QUAMEMEX.AEDT.GroundEmissions;
 using GARMETIX.QUAMEMEX.AEDT.GroundEmissions;
 
 namespace Alt.Fuel_GUI
@@ -217,15 +216,15 @@ namespace Alt.Fuel_GUI
                         // arrival or departure count, e.g. 3 g CO per arrival times 40 arrivals
                         // gives 120 g.
                         emissionsProcessor.GetGseAssignmentEmis_AltFuels(gseAssign, gseData_Input,
-                            GARMETIX.QUAMEMEX.AEDT.LocalStudyData.OPTYPE.ARRIVAL, (int)recentYear, ref acGseEmisArr);
+                            GARMETIX.QUAMEMEX.AEDT.LocalStudyData.OPTYPE.APPROACH, (int)recentYear, ref acGseEmisArr);
                         acGseEmisArr *= arrCount;
                         emissionsProcessor.GetGseAssignmentEmis_AltFuels(gseAssign, gseData_Input,
-                            GARMETIX.QUAMEMEX.AEDT.LocalStudyData.OPTYPE.DEPARTURE, (int)recentYear, ref acGseEmisDep);
+                            GARMETIX.QUAMEMEX.AEDT.LocalStudyData.OPTYPE.DEPART, (int)recentYear, ref acGseEmisDep);
                         acGseEmisDep *= depCount;
                         GroundEmissions.EmisData gseEmisSum = acGseEmisArr + acGseEmisDep;
                         gseData += gseEmisSum;
 
-                        gseData.get(GroundEmissions.EmisData.Pollutant.CO, GroundEmissions.EmisData.UnitType.GRAMS);
+                        gseData.get(GroundEmissions.EmisData.Pollutant.CO, GroundEmissions.EmisData.UnitType.grams);
                     }
                 }
             }
@@ -245,10 +244,10 @@ namespace Alt.Fuel_GUI
                             pollutEnum = GroundEmissions.EmisData.Pollutant.NMHC;
                             break;
                         case (int)Pollutants.NOx:
-                            pollutEnum = GroundEmissions.EmisData.Pollutant.NOX;
+                            pollutEnum = GroundEmissions.EmisData.Pollutant.NOx;
                             break;
                         case (int)Pollutants.SOx:
-                            pollutEnum = GroundEmissions.EmisData.Pollutant.SOX;
+                            pollutEnum = GroundEmissions.EmisData.Pollutant.SOx;
                             break;
                         case (int)Pollutants.TOG:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.TOG;
@@ -266,10 +265,10 @@ namespace Alt.Fuel_GUI
                             pollutEnum = GroundEmissions.EmisData.Pollutant.PM25;
                             break;
                         case (int)Pollutants.Fuel:
-                            pollutEnum = GroundEmissions.EmisData.Pollutant.Fuel;
+                            pollutEnum = GroundEmissions.EmisData.Pollutant.FuelBurn;
                             break;
                     }
-                    gseEmissions[pollut] = gseData.get(pollutEnum, GroundEmissions.EmisData.UnitType.GRAMS);
+                    gseEmissions[pollut] = gseData.get(pollutEnum, GroundEmissions.EmisData.UnitType.grams);
                 }
 
                 // THC is marked NaN so it is shown as not available rather than as a computed
@@ -525,7 +524,7 @@ namespace Alt.Fuel_GUI
             {
                 GSEAlternativeEmissions.THC = Double.NaN;
                 GSEAlternativeEmissions.CO = GSEEmissions.CO * ((MITLifecycleGHGss.DefaultSPKCOGH * percent_SPK) +
-                    (MITLifecycleGHGss.DefaultULSCO * (1 - percent_SPK)));
+                    (MITLifecycleGHGss.DefaultULSCOGH * (1 - percent_SPK)));
                 GSEAlternativeEmissions.NOx = GSEEmissions.NOx * ((MITLifecycleGHGss.DefaultSPKNOX * percent_SPK) +
                     (MITLifecycleGHGss.DefaultULSNOX * (1 - percent_SPK)));
                 GSEAlternativeEmissions.SOx = GSEEmissions.SOx;

@@ -61,7 +61,7 @@ namespace Alt.Fuel_GUI
             off_excess = 0.002;
             // A selection outside the listed methods is reset to "other" and costed like rail car
             // and "other", at 0.100.
-            if (Transfer_combobox == FuelTransferMethods.barge_rail_car_truck)
+            if (Transfer_combobox == FuelTransferMethods.truck)
             {
                 off_transfer = 0.350;
             }
@@ -88,7 +88,7 @@ namespace Alt.Fuel_GUI
             }
             // Delivery uses the same cost table as transfer, including the same fallback to
             // "other".
-            if (Delivery_combobox == FuelTransferMethods.barge_rail_car_truck)
+            if (Delivery_combobox == FuelTransferMethods.truck)
             {
                 off_delivery = 0.350;
             }

@@ -611,5 +611,966 @@ namespace Alt.Fuel_GUI.StudyTables {
                 this.Rows.Remove(row);
             }
         }
+        
+        public partial class AC_MAINDataTable {
+
+            private global::System.Data.DataColumn columnSCEN_APT;
+
+            private global::System.Data.DataColumn columnSTUDYAC_ID;
+
+            private global::System.Data.DataColumn columnACCODE;
+
+            private global::System.Data.DataColumn columnENGINE_UID;
+
+            private global::System.Data.DataColumn columnUSER_ID;
+
+            private global::System.Data.DataColumn columnUSRCREATED;
+
+            private global::System.Data.DataColumn columnUSRACNAME;
+
+            private global::System.Data.DataColumn columnUSE_ANNUAL;
+
+            private global::System.Data.DataColumn columnDEP_WEIGHT;
+
+            private global::System.Data.DataColumn columnARR_WEIGHT;
+
+            private global::System.Data.DataColumn columnUSE_RWY_GS;
+
+            private global::System.Data.DataColumn columnGLIDESLOPE;
+
+            private global::System.Data.DataColumn columnUSE_DEFAPU;
+
+            private global::System.Data.DataColumn columnAPU_ID;
+
+            private global::System.Data.DataColumn columnAPU_TIME_D;
+
+            private global::System.Data.DataColumn columnAPU_TIME_A;
+
+            private global::System.Data.DataColumn columnUSE_DEFGSE;
+
+            private global::System.Data.DataColumn columnGATE_NAME;
+
+            private global::System.Data.DataColumn columnFUEL_SULFR;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AC_MAINDataTable() {
+                this.TableName = "AC_MAIN";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCEN_APTColumn {
+                get {
+                    return this.columnSCEN_APT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STUDYAC_IDColumn {
+                get {
+                    return this.columnSTUDYAC_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACCODEColumn {
+                get {
+                    return this.columnACCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENGINE_UIDColumn {
+                get {
+                    return this.columnENGINE_UID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USER_IDColumn {
+                get {
+                    return this.columnUSER_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USRCREATEDColumn {
+                get {
+                    return this.columnUSRCREATED;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USRACNAMEColumn {
+                get {
+                    return this.columnUSRACNAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USE_ANNUALColumn {
+                get {
+                    return this.columnUSE_ANNUAL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DEP_WEIGHTColumn {
+                get {
+                    return this.columnDEP_WEIGHT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ARR_WEIGHTColumn {
+                get {
+                    return this.columnARR_WEIGHT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USE_RWY_GSColumn {
+                get {
+                    return this.columnUSE_RWY_GS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GLIDESLOPEColumn {
+                get {
+                    return this.columnGLIDESLOPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USE_DEFAPUColumn {
+                get {
+                    return this.columnUSE_DEFAPU;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APU_IDColumn {
+                get {
+                    return this.columnAPU_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APU_TIME_DColumn {
+                get {
+                    return this.columnAPU_TIME_D;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APU_TIME_AColumn {
+                get {
+                    return this.columnAPU_TIME_A;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USE_DEFGSEColumn {
+                get {
+                    return this.columnUSE_DEFGSE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GATE_NAMEColumn {
+                get {
+                    return this.columnGATE_NAME;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FUEL_SULFRColumn {
+                get {
+                    return this.columnFUEL_SULFR;
+                }
+            }
+
+        public event AC_MAINRowChangeEventHandler s;
+
+        public event AC_MAINRowChangeEventHandler r;
+
+        public event AC_MAINRowChangeEventHandler t;
+
+        public event AC_MAINRowChangeEventHandler u;
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AC_GSEDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSCEN_APT;
+
+            private global::System.Data.DataColumn columnSTUDYAC_ID;
+
+            private global::System.Data.DataColumn columnSYSGSE_ID;
+
+            private global::System.Data.DataColumn columnFUEL_TYPE;
+
+            private global::System.Data.DataColumn columnOP_TIMEDEP;
+
+            private global::System.Data.DataColumn columnOP_TIMEARR;
+
+            private global::System.Data.DataColumn columnHORSEPOWER;
+
+            private global::System.Data.DataColumn columnLOADFACTOR;
+
+            private global::System.Data.DataColumn columnMANU_YEAR;
+
+            private global::System.Data.DataColumn columnREFERENCE;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AC_GSEDataTable() {
+                this.TableName = "AC_GSE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCEN_APTColumn {
+                get {
+                    return this.columnSCEN_APT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STUDYAC_IDColumn {
+                get {
+                    return this.columnSTUDYAC_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SYSGSE_IDColumn {
+                get {
+                    return this.columnSYSGSE_ID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FUEL_TYPEColumn {
+                get {
+                    return this.columnFUEL_TYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OP_TIMEDEPColumn {
+                get {
+                    return this.columnOP_TIMEDEP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OP_TIMEARRColumn {
+                get {
+                    return this.columnOP_TIMEARR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HORSEPOWERColumn {
+                get {
+                    return this.columnHORSEPOWER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOADFACTORColumn {
+                get {
+                    return this.columnLOADFACTOR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MANU_YEARColumn {
+                get {
+                    return this.columnMANU_YEAR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REFERENCEColumn {
+                get {
+                    return this.columnREFERENCE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSCEN_APT = new global::System.Data.DataColumn("SCEN_APT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSCEN_APT);
+                this.columnSTUDYAC_ID = new global::System.Data.DataColumn("STUDYAC_ID", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTUDYAC_ID);
+                this.columnSYSGSE_ID = new global::System.Data.DataColumn("SYSGSE_ID", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSYSGSE_ID);
+                this.columnFUEL_TYPE = new global::System.Data.DataColumn("FUEL_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFUEL_TYPE);
+                this.columnOP_TIMEDEP = new global::System.Data.DataColumn("OP_TIMEDEP", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOP_TIMEDEP);
+                this.columnOP_TIMEARR = new global::System.Data.DataColumn("OP_TIMEARR", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOP_TIMEARR);
+                this.columnHORSEPOWER = new global::System.Data.DataColumn("HORSEPOWER", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHORSEPOWER);
+                this.columnLOADFACTOR = new global::System.Data.DataColumn("LOADFACTOR", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOADFACTOR);
+                this.columnMANU_YEAR = new global::System.Data.DataColumn("MANU_YEAR", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMANU_YEAR);
+                this.columnREFERENCE = new global::System.Data.DataColumn("REFERENCE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREFERENCE);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AC_GSERow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AC_GSERow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class GSE_EMISDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSCEN_APT;
+
+            private global::System.Data.DataColumn columnANAL_YEAR;
+
+            private global::System.Data.DataColumn columnFUEL;
+
+            private global::System.Data.DataColumn columnCO_KG;
+
+            private global::System.Data.DataColumn columnNOX_KG;
+
+            private global::System.Data.DataColumn columnSOX_KG;
+
+            private global::System.Data.DataColumn columnPM10_KG;
+
+            private global::System.Data.DataColumn columnPM25_KG;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GSE_EMISDataTable() {
+                this.TableName = "GSE_EMIS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCEN_APTColumn {
+                get {
+                    return this.columnSCEN_APT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ANAL_YEARColumn {
+                get {
+                    return this.columnANAL_YEAR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FUELColumn {
+                get {
+                    return this.columnFUEL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CO_KGColumn {
+                get {
+                    return this.columnCO_KG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOX_KGColumn {
+                get {
+                    return this.columnNOX_KG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SOX_KGColumn {
+                get {
+                    return this.columnSOX_KG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PM10_KGColumn {
+                get {
+                    return this.columnPM10_KG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PM25_KGColumn {
+                get {
+                    return this.columnPM25_KG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSCEN_APT = new global::System.Data.DataColumn("SCEN_APT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSCEN_APT);
+                this.columnANAL_YEAR = new global::System.Data.DataColumn("ANAL_YEAR", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnANAL_YEAR);
+                this.columnFUEL = new global::System.Data.DataColumn("FUEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFUEL);
+                this.columnCO_KG = new global::System.Data.DataColumn("CO_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCO_KG);
+                this.columnNOX_KG = new global::System.Data.DataColumn("NOX_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOX_KG);
+                this.columnSOX_KG = new global::System.Data.DataColumn("SOX_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSOX_KG);
+                this.columnPM10_KG = new global::System.Data.DataColumn("PM10_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPM10_KG);
+                this.columnPM25_KG = new global::System.Data.DataColumn("PM25_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPM25_KG);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GSE_EMISRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(GSE_EMISRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ALL_EMISDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSCEN_APT;
+
+            private global::System.Data.DataColumn columnANAL_YEAR;
+
+            private global::System.Data.DataColumn columnSOURCE;
+
+            private global::System.Data.DataColumn columnCO_KG;
+
+            private global::System.Data.DataColumn columnNOX_KG;
+
+            private global::System.Data.DataColumn columnSOX_KG;
+
+            private global::System.Data.DataColumn columnNMHC_KG;
+
+            private global::System.Data.DataColumn columnPM10_KG;
+
+            private global::System.Data.DataColumn columnPM25_KG;
+
+            private global::System.Data.DataColumn columnFUEL_KG;
+
+            private global::System.Data.DataColumn columnTHC_KG;
+
+            private global::System.Data.DataColumn columnTOG_KG;
+
+            private global::System.Data.DataColumn columnVOC_KG;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ALL_EMISDataTable() {
+                this.TableName = "ALL_EMIS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCEN_APTColumn {
+                get {
+                    return this.columnSCEN_APT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ANAL_YEARColumn {
+                get {
+                    return this.columnANAL_YEAR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SOURCEColumn {
+                get {
+                    return this.columnSOURCE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSCEN_APT = new global::System.Data.DataColumn("SCEN_APT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSCEN_APT);
+                this.columnANAL_YEAR = new global::System.Data.DataColumn("ANAL_YEAR", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnANAL_YEAR);
+                this.columnSOURCE = new global::System.Data.DataColumn("SOURCE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSOURCE);
+                this.columnCO_KG = new global::System.Data.DataColumn("CO_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCO_KG);
+                this.columnNOX_KG = new global::System.Data.DataColumn("NOX_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOX_KG);
+                this.columnSOX_KG = new global::System.Data.DataColumn("SOX_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSOX_KG);
+                this.columnNMHC_KG = new global::System.Data.DataColumn("NMHC_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNMHC_KG);
+                this.columnPM10_KG = new global::System.Data.DataColumn("PM10_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPM10_KG);
+                this.columnPM25_KG = new global::System.Data.DataColumn("PM25_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPM25_KG);
+                this.columnFUEL_KG = new global::System.Data.DataColumn("FUEL_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFUEL_KG);
+                this.columnTHC_KG = new global::System.Data.DataColumn("THC_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTHC_KG);
+                this.columnTOG_KG = new global::System.Data.DataColumn("TOG_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTOG_KG);
+                this.columnVOC_KG = new global::System.Data.DataColumn("VOC_KG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVOC_KG);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ALL_EMISRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ALL_EMISRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AC_EMISDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSCEN_APT;
+
+            private global::System.Data.DataColumn columnSTUDYAC_ID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AC_EMISDataTable() {
+                this.TableName = "AC_EMIS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSCEN_APT = new global::System.Data.DataColumn("SCEN_APT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSCEN_APT);
+                this.columnSTUDYAC_ID = new global::System.Data.DataColumn("STUDYAC_ID", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTUDYAC_ID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AC_EMISRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AC_EMISRow);
+            }
+        }
+        
+        public partial class AC_GSERow {
+
+            private AC_GSEDataTable tableAC_GSE;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AC_GSERow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAC_GSE = ((AC_GSEDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SCEN_APT {
+                get {
+                    try {
+                        return ((double)(this[this.tableAC_GSE.SCEN_APTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SCEN_APT\' in table \'AC_GSE\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double STUDYAC_ID {
+                get {
+                    try {
+                        return ((double)(this[this.tableAC_GSE.STUDYAC_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'STUDYAC_ID\' in table \'AC_GSE\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SYSGSE_ID {
+                get {
+                    try {
+                        return ((double)(this[this.tableAC_GSE.SYSGSE_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SYSGSE_ID\' in table \'AC_GSE\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OP_TIMEDEP {
+                get {
+                    try {
+                        return ((double)(this[this.tableAC_GSE.OP_TIMEDEPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OP_TIMEDEP\' in table \'AC_GSE\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OP_TIMEARR {
+                get {
+                    try {
+                        return ((double)(this[this.tableAC_GSE.OP_TIMEARRColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OP_TIMEARR\' in table \'AC_GSE\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double HORSEPOWER {
+                get {
+                    try {
+                        return ((double)(this[this.tableAC_GSE.HORSEPOWERColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HORSEPOWER\' in table \'AC_GSE\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LOADFACTOR {
+                get {
+                    try {
+                        return ((double)(this[this.tableAC_GSE.LOADFACTORColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LOADFACTOR\' in table \'AC_GSE\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double MANU_YEAR {
+                get {
+                    try {
+                        return ((double)(this[this.tableAC_GSE.MANU_YEARColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MANU_YEAR\' in table \'AC_GSE\' is DBNull.", e);
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class GSE_EMISRow : global::System.Data.DataRow {
+
+            private GSE_EMISDataTable tableGSE_EMIS;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal GSE_EMISRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableGSE_EMIS = ((GSE_EMISDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SCEN_APT {
+                get {
+                    try {
+                        return ((string)(this[this.tableGSE_EMIS.SCEN_APTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SCEN_APT\' in table \'GSE_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ANAL_YEAR {
+                get {
+                    try {
+                        return ((double)(this[this.tableGSE_EMIS.ANAL_YEARColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ANAL_YEAR\' in table \'GSE_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FUEL {
+                get {
+                    try {
+                        return ((string)(this[this.tableGSE_EMIS.FUELColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FUEL\' in table \'GSE_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double CO_KG {
+                get {
+                    try {
+                        return ((double)(this[this.tableGSE_EMIS.CO_KGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CO_KG\' in table \'GSE_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double NOX_KG {
+                get {
+                    try {
+                        return ((double)(this[this.tableGSE_EMIS.NOX_KGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NOX_KG\' in table \'GSE_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SOX_KG {
+                get {
+                    try {
+                        return ((double)(this[this.tableGSE_EMIS.SOX_KGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SOX_KG\' in table \'GSE_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double PM10_KG {
+                get {
+                    try {
+                        return ((double)(this[this.tableGSE_EMIS.PM10_KGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PM10_KG\' in table \'GSE_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double PM25_KG {
+                get {
+                    try {
+                        return ((double)(this[this.tableGSE_EMIS.PM25_KGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PM25_KG\' in table \'GSE_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ALL_EMISRow : global::System.Data.DataRow {
+
+            private ALL_EMISDataTable tableALL_EMIS;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ALL_EMISRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableALL_EMIS = ((ALL_EMISDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SCEN_APT {
+                get {
+                    try {
+                        return ((double)(this[this.tableALL_EMIS.SCEN_APTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SCEN_APT\' in table \'ALL_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ANAL_YEAR {
+                get {
+                    try {
+                        return ((double)(this[this.tableALL_EMIS.ANAL_YEARColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ANAL_YEAR\' in table \'ALL_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SOURCE {
+                get {
+                    try {
+                        return ((string)(this[this.tableALL_EMIS.SOURCEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SOURCE\' in table \'ALL_EMIS\' is DBNull.", e);
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AC_EMISRow : global::System.Data.DataRow {
+
+            private AC_EMISDataTable tableAC_EMIS;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AC_EMISRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAC_EMIS = ((AC_EMISDataTable)(this.Table));
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void AC_MAINRowChangeEventHandler(object sender, AC_MAINRowChangeEvent e);
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class AC_MAINRowChangeEvent : global::System.EventArgs {
+
+            private AC_MAINRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AC_MAINRowChangeEvent(AC_MAINRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AC_MAINRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void AC_OPSRowChangeEventHandler(object sender, AC_OPSRowChangeEvent e);
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class AC_OPSRowChangeEvent : global::System.EventArgs {
+
+            private AC_OPSRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AC_OPSRowChangeEvent(AC_OPSRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AC_OPSRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
     }
 }

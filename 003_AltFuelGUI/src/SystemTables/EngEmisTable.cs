@@ -23,6 +23,11 @@ namespace Alt.Fuel_GUI.SystemTables
         /// </summary>
         private Dictionary<uint, EngEmis> Data = new Dictionary<uint, EngEmis>();
         #endregion Fields
+
+        protected override bool Load(EDMS511SysData.eng_emisDataTable table)
+        {
+            return true;
+        }
     }
 
 
