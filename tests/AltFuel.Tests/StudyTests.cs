@@ -7,7 +7,7 @@ namespace AltFuel.Tests
 {
     /// <summary>
     /// The hand-made study in tests/data/Study, loaded as the program loads it: through the
-    /// dBASE ODBC stand-in, with the system tables beside the program (the working directory).
+    /// dBASE ODBC stand-in, with the system tables beside the program (the test run's working directory).
     /// </summary>
     static class Study
     {
@@ -16,7 +16,6 @@ namespace AltFuel.Tests
 
         static Study()
         {
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Study");
             Tables = new EDMSTables();
             Tables.LoadTables(Folder);
