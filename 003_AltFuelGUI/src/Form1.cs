@@ -144,9 +144,16 @@ namespace Alt.Fuel_GUI
 
         private void Manual_menuItem_Click(object sender, EventArgs e)
         {
+            string manual = Path.Combine(Application.StartupPath, Resources.CYTARIO_Manual_Filename);
             try
             {
-                Process.Start(Path.Combine(Application.StartupPath, Resources.CYTARIO_Manual_Filename));
+                if (!File.Exists(manual))
+                    throw new FileNotFoundException(manual);
+                // Mono's shell execute does not hand a document to the desktop's viewer; xdg-open does.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", "\"" + manual + "\"");
+                else
+                    Process.Start(manual);
             }
             catch (Exception)
             {
