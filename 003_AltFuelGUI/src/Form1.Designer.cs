@@ -495,7 +495,7 @@ namespace Alt.Fuel_GUI
             // 
             // CurrentEmissions_label
             // 
-            this.CurrentEmissions_label.Text = "Current emissions (aircraft kg, GSE g)";
+            this.CurrentEmissions_label.Text = "Current emissions";
             this.CurrentEmissions_label.Location = new System.Drawing.Point(3, 3);
             this.CurrentEmissions_label.Name = "CurrentEmissions_label";
             this.CurrentEmissions_label.Size = new System.Drawing.Size(300, 13);
@@ -525,7 +525,7 @@ namespace Alt.Fuel_GUI
             // 
             // GHG_label
             // 
-            this.GHG_label.Text = "Greenhouse gases (tonnes CO2e): combustion and lifecycle";
+            this.GHG_label.Text = "Greenhouse gases (CO2e): combustion and lifecycle";
             this.GHG_label.Location = new System.Drawing.Point(3, 187);
             this.GHG_label.Name = "GHG_label";
             this.GHG_label.Size = new System.Drawing.Size(400, 13);

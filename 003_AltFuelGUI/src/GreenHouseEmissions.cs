@@ -1,7 +1,7 @@
 namespace Alt.Fuel_GUI
 {
     /// <summary>
-    /// One row of greenhouse gases in tonnes of CO2 equivalent: combustion (CCO2) as one value,
+    /// One row of greenhouse gases as CO2 equivalent: combustion (CCO2) as one value,
     /// lifecycle (LCO2) as a range, for the current and the alternative fuel, and their change.
     /// </summary>
     public class GreenHouseEmissions
