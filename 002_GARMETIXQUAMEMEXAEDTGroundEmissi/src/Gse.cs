@@ -167,7 +167,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
         }
 
         // Sulfur conversion for all the moving equipment is performed. 
-        private static double getSulfurConvFactor(char fuel, string type, int analYear, double hp)
+        public static double getSulfurConvFactor(char fuel, string type, int analYear, double hp)
         {
             // Non-diesel fuels always use 0.03.
             double convFactor = 0.03;
@@ -237,7 +237,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
         }
 
         // Fuel Sulfur Content information based on year: 
-        private static double getFuelSulfurContent(char fuel, int analYear)
+        public static double getFuelSulfurContent(char fuel, int analYear)
         {
 
             double sulfurContent = 0;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using GARMETIX.QUAMEMEX.AEDT.GroundEmissions;
 
 namespace Alt.Fuel_GUI
 {
@@ -102,30 +103,20 @@ namespace Alt.Fuel_GUI
         }
 
         /// <summary>
-        /// Sulfur in GSE diesel, weight percent, for the study year (the steps of
-        /// Gse.getFuelSulfurContent).
+        /// Sulfur in GSE diesel, weight percent, for the study year.
         /// </summary>
         public static double GetSOxBas(uint year)
         {
-            if (year < 2006) return 0.2284;
-            if (year == 2006) return 0.2242;
-            if (year == 2007) return 0.1139;
-            if (year < 2010) return 0.0351;
-            if (year == 2010) return 0.0165;
-            if (year < 2014) return 0.0032;
-            if (year == 2014) return 0.0020;
-            return 0.0011;
+            return Gse.getFuelSulfurContent('D', (int)year) * 100.0;
         }
 
         /// <summary>
         /// Fraction of GSE diesel sulfur emitted as sulfate rather than SOx, for the study year
-        /// (Gse's conversion factors for equipment above 175 hp).
+        /// (Gse's conversion factor for equipment above 175 hp).
         /// </summary>
         public static double SoxCnv(uint year)
         {
-            if (year < 2011) return 0.02247;
-            if (year < 2014) return 0.161235;
-            return 0.30;
+            return Gse.getSulfurConvFactor('D', "", (int)year, 176.0);
         }
     }
 }
