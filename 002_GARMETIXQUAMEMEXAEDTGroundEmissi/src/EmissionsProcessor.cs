@@ -409,6 +409,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
             gseEmisLocalData.set(EmisData.Pollutant.SOx, gseEmisData.GetSoxEF());
             gseEmisLocalData.set(EmisData.Pollutant.PM10, gseEmisData.GetPMEF());
             gseEmisLocalData.set(EmisData.Pollutant.PM25, gseEmisData.GetPMEF());
+            gseEmisLocalData.set(EmisData.Pollutant.FuelBurn, gseEmisData.GetBSFC());
 
             //here if manufacture year is provided in the population then we will have to consider the age of the eqiupment
             if (gsePop.ManufactureYear > 0)

@@ -134,6 +134,17 @@ namespace AltFuel.Tests
         }
 
         [Fact]
+        public void GsePopulationWithManufactureYearTakesSulfurSOx()
+        {
+            var pop = new GsePopulation { EnginePower = 100, LoadFactor = 50, AnnualOps = 10, ManufactureYear = 2005 };
+            var e = new EmisData();
+            Assert.Equal("SUCCESS", new EmissionsProcessor().GetGsePopEmis(pop, DieselTractor(), 2010, ref e));
+            double sox = (200.0 * 1.01 * (1 - 0.02247) - 0.5) * 0.000165 * 2.0;
+            Assert.Equal(sox * 500, G(e, Pol.SOx), 9);
+            Assert.Equal(2.0 * 1.2 * 500, G(e, Pol.CO), 9);
+        }
+
+        [Fact]
         public void EmisDataConvertsUnits()
         {
             var e = new EmisData();
