@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Alt.Fuel_GUI;
 using Xunit;
 using M = Alt.Fuel_GUI.MITLifecycleGHGss;
@@ -48,6 +49,20 @@ namespace AltFuel.Tests
             Assert.Equal(0.1 * tractor + gpuSOx * gpu + 0.5, gse.SOx, 6);
             Assert.Equal(0.4 * 0.97 * tractor + 0.28 * 0.97 * (1 + 0.473 * 0.5) * gpu + 0.9, gse.PM25, 6);
             Assert.True(double.IsNaN(gse.THC));
+        }
+
+        [Fact]
+        public void CurrentGseEmissionsOfAYearBetweenTheFactorTableAnchors()
+        {
+            // tests/data/Study2012: the same study with every analysis year 2012.
+            var tables = new EDMSTables();
+            Assert.True(tables.LoadTables(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Study2012")));
+            var gse = new Emissions();
+            new EmisCalculator().CalcGSECurrentEmis(tables, gse);
+            // Baggage tractor: 2012 lies two fifths of the way from 2010's CO factor 1.5 to 2015's
+            // 0.9; both operation rows of the year now count (78000 s of 50 hp). The ground power
+            // unit built 2005 is 7 of its 10 years old; the two study rows add 18.
+            Assert.Equal(1.26 * 65000 + 1.54 * (1 + 0.101 * 0.7) * 75000 + 18, gse.CO, 6);
         }
 
         [Fact]
