@@ -37,6 +37,8 @@ namespace Alt.Fuel_GUI
 
             if (result == DialogResult.OK)
             {
+                // Lets the window under the closed dialog repaint before it is copied.
+                Application.DoEvents();
                 Capture(c);
                 printDocument.Print();
             }
@@ -91,13 +93,16 @@ namespace Alt.Fuel_GUI
             size1 = 300;
             size2 = 70;
 
+            RectangleF bound = e.Graphics.VisibleClipBounds;
+            // A printer's Graphics under Mono reports empty clip bounds; the page bounds stand in.
+            if (bound.IsEmpty)
+                bound = e.PageBounds;
             e.Graphics.DrawString(Fuel_GUI.Properties.Resources.PrintHeader1, printFont1, System.Drawing.Brushes.Black,
-                e.Graphics.VisibleClipBounds.Width / 2 - size1 / 2, 50);
+                bound.Width / 2 - size1 / 2, 50);
             // The second header starts 1.1 line heights below the first, which is drawn at y = 50.
             e.Graphics.DrawString(Fuel_GUI.Properties.Resources.PrintHeader2, printFont1, System.Drawing.Brushes.Black,
-                e.Graphics.VisibleClipBounds.Width / 2 - size2 / 2, (float)(printFont1.GetHeight(e.Graphics) * 1.1 + 50));
+                bound.Width / 2 - size2 / 2, (float)(printFont1.GetHeight(e.Graphics) * 1.1 + 50));
 
-            RectangleF bound = e.Graphics.VisibleClipBounds;
             // Centres the capture on the page, e.g. a 400-high image on an 1100-high page is drawn
             // at y = 350.
             bound.Y = (bound.Size.Height / 2) - memoryImage.Size.Height / 2;
