@@ -182,8 +182,8 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
 
           for (int i = 0, ia = (int)Pollutant.numPollutantsAndFuelBurn; i < ia; i++)
           {
-              // Add the scalar to valid emissions.
-              if (!(retobj.emisTotals[i] < 0.0))
+              // Add valid emissions to valid emissions; an unavailable (-1) addend is skipped.
+              if (!(retobj.emisTotals[i] < 0.0) && !(emisData.emisTotals[i] < 0.0))
                   retobj.emisTotals[i] += emisData.emisTotals[i];
           }
           return(retobj);
@@ -291,7 +291,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
           for (int i = 0, ia = (int)Pollutant.numPollutantsAndFuelBurn; i < ia; i++)
           {
               // 'continue' if value less than zero
-              if (!(emisTotals[i] < -1.0))
+              if (!(emisTotals[i] < 0.0))
                   emisTotals[i] *= firstPerSecond[(int)units, (int)m_units];
           }
 

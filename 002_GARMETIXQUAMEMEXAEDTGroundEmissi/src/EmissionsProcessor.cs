@@ -36,7 +36,8 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
             }
 
             // Initial transform of "EEDB startup emissions" from grams per second to grams
-            double thcEmissions = ratedThrustKN / 2 + 80;
+            // (per engine, so the combined thrust is shared among the engines first).
+            double thcEmissions = ratedThrustKN / numOfEngines / 2 + 80;
             // TOG from THC with the turbine factor kept in HydrocarbonProfile.turbineTogFromThc.
             double togEmissions = thcEmissions * 1.156234049;
 
@@ -49,7 +50,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
 
             // THC, NMHC, VOC, TOG hydrocarbon emissions. 
             startupEmis.set(EmisData.Pollutant.THC, thcEmissions);
-            // Example: 100 kN gives THC 130 g, TOG about 150.31 g, VOC about 149.53 g per engine.
+            // Example: 100 kN on one engine gives THC 130 g, TOG about 150.31 g, VOC about 149.53 g.
             startupEmis.set(EmisData.Pollutant.NMHC, nmhcEmissions);
             startupEmis.set(EmisData.Pollutant.VOC, vocEmissions);
             startupEmis.set(EmisData.Pollutant.TOG, togEmissions);

@@ -38,10 +38,11 @@ namespace AltFuel.Tests
         public void StartupEmissionsForADepartureScaleWithEngines()
         {
             var e = new EmisData();
+            // 100 kN for both engines: 50 kN each gives 50 / 2 + 80 = 105 g THC per engine.
             Assert.Equal("SUCCESS", new EmissionsProcessor().GetStartupEmissions(true, 100, 2, Step.stepTaxiOut, ref e));
-            Assert.Equal(260.0, G(e, Pol.THC), 6);
-            Assert.Equal(260.0 * 1.156234049, G(e, Pol.TOG), 6);
-            Assert.Equal(260.0 * 1.156234049 * 0.9947855, G(e, Pol.VOC), 6);
+            Assert.Equal(210.0, G(e, Pol.THC), 6);
+            Assert.Equal(210.0 * 1.156234049, G(e, Pol.TOG), 6);
+            Assert.Equal(210.0 * 1.156234049 * 0.9947855, G(e, Pol.VOC), 6);
             Assert.Equal(-1.0, G(e, Pol.CO));
         }
 
@@ -176,9 +177,11 @@ namespace AltFuel.Tests
             var other = new EmisData();
             other.set(Pol.SOx, 2);
             other.set(Pol.CO, 7);
+            other.set(Pol.THC, -1);
             e += other;
             Assert.Equal(15.0, e.get(Pol.SOx, Unit.kilograms), 9);
             Assert.Equal(-1.0, e.get(Pol.CO, Unit.kilograms));
+            Assert.Equal(1.0, e.get(Pol.THC, Unit.kilograms), 9);
         }
 
         [Theory]
