@@ -61,12 +61,14 @@ namespace Alt.Fuel_GUI
                 EDMSpath = EDMSpath + "\\";
             string exepath = ExePath + "\\";
             ret = AC_Ops.Load(EDMSpath) ? ret : false;
+            ret = ACEmis.Load(EDMSpath) ? ret : false;
             ret = AllEmis.Load(EDMSpath) ? ret : false;
             ret = GSEEmis.Load(EDMSpath) ? ret : false;
             ret = ACGSE.Load(EDMSpath) ? ret : false;
             ret = ACMain.Load(EDMSpath) ? ret : false;
             ret = GSETypes.Load(exepath + SystemPath) ? ret : false;
             ret = GSEEFs.Load(exepath + SystemPath) ? ret : false;
+            ret = EngEmis.Load(exepath + SystemPath) ? ret : false;
             // A Nonroad load failure does not affect the result.
             Nonroad.Load(exepath + SystemPath);
             return ret;

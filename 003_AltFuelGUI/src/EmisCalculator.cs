@@ -64,7 +64,9 @@ namespace Alt.Fuel_GUI
             // default key and not a year from the table.
             uint yearKey = emisTable.AircraftEmissions.Keys.GetEnumerator().Current;
 
-            int acGseListSize = tables.ACGSE.Data.Count;
+            // With no aircraft emission years there is no year for the factor and operation
+            // tables, so no GSE assignment is worked out and only the study's GSE rows count.
+            int acGseListSize = emisTable.AircraftEmissions.Count == 0 ? 0 : tables.ACGSE.Data.Count;
             int nonroadListSize = nonroadTable.Data.Count;
 
             SystemTables.NonroadTable.Nonroad nonroad_info;
@@ -102,12 +104,12 @@ namespace Alt.Fuel_GUI
                 // factor table for that year are used.
                 if (gseAssign.ManuYear > 0)
                 {
-                    // The year test compares against the row held before this step, which starts
-                    // as the first row, so each comparison uses the previous row's year.
+                    // Each row of a model year up to the unit's own is tried; the rows are sorted
+                    // by year, so the latest such row in the power band wins.
                     nonroad_info = lsitNonroadData[0];
                     for (int foo = 0; foo < nonroadListSize; foo++)
                     {
-                        if (gseAssign.ManuYear >= nonroad_info.YEAR)
+                        if (gseAssign.ManuYear >= lsitNonroadData[foo].YEAR)
                         {
                             nonroad_info = lsitNonroadData[foo];
                             // The power band is half-open: a unit exactly at MAX_POWER falls into
@@ -268,7 +270,8 @@ namespace Alt.Fuel_GUI
                             pollutEnum = GroundEmissions.EmisData.Pollutant.FuelBurn;
                             break;
                     }
-                    gseEmissions[pollut] = gseData.get(pollutEnum, GroundEmissions.EmisData.UnitType.grams);
+                    // get marks a zero or unavailable total with -1, which counts as none here.
+                    gseEmissions[pollut] = Math.Max(0, gseData.get(pollutEnum, GroundEmissions.EmisData.UnitType.grams));
                 }
 
                 // THC is marked NaN so it is shown as not available rather than as a computed
@@ -532,6 +535,7 @@ namespace Alt.Fuel_GUI
             }
             else if (Fuel_combobox == FuelCombos.JETA_SPK)
             {
+                GSEAlternativeEmissions.THC = Double.NaN;
                 GSEAlternativeEmissions.CO = GSEEmissions.CO;
                 GSEAlternativeEmissions.NOx = GSEEmissions.NOx;
                 GSEAlternativeEmissions.SOx = GSEEmissions.SOx;

@@ -65,6 +65,7 @@ namespace Alt.Fuel_GUI
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.sourceDataGridViewTextBoxColumn,
+            this.tHCDataGridViewTextBoxColumn,
             this.cODataGridViewTextBoxColumn,
             this.nOxDataGridViewTextBoxColumn,
             this.sOxDataGridViewTextBoxColumn,
@@ -83,6 +84,9 @@ namespace Alt.Fuel_GUI
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
+            // Both rows fit; with scroll bars, Mono's grid keeps showing and hiding them around the
+            // six fill columns and never finishes painting.
+            this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dataGridView1.RowTemplate.Height = 18;
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dataGridView1.ShowEditingIcon = false;

@@ -43,15 +43,14 @@ namespace Alt.Fuel_GUI
                     sigfigs = column.SigFigs;
             }
 
-            // Writes the rounded values back into the bound MinMax, so the source object holds the
-            // rounded numbers afterwards.
-            mm.Max = roundSigFigs(mm.Max, sigfigs);
-            mm.Min = roundSigFigs(mm.Min, sigfigs);
+            // Only the shown text is rounded; the bound MinMax keeps its values.
+            double max = roundSigFigs(mm.Max, sigfigs);
+            double min = roundSigFigs(mm.Min, sigfigs);
 
             // Equal bounds after rounding display as a single value instead of a range.
-            if (mm.Min == mm.Max)
-                return string.Format("{0}", mm.Max);
-            return string.Format("{0} - {1}", mm.Min, mm.Max);
+            if (min == max)
+                return string.Format("{0}", max);
+            return string.Format("{0} - {1}", min, max);
         }
     }
 }

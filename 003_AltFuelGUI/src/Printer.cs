@@ -55,6 +55,8 @@ namespace Alt.Fuel_GUI
             // area keeps the bitmap's initial pixels.
             destGraphics = c.CreateGraphics();
             System.Drawing.Size s = c.Size;
+            if (memoryImage != null)
+                memoryImage.Dispose();
             memoryImage = new Bitmap(s.Width, s.Height, destGraphics);
             memoryGraphics = Graphics.FromImage(memoryImage);
 
@@ -74,6 +76,8 @@ namespace Alt.Fuel_GUI
 
             destGraphics.ReleaseHdc(desthDC);
             memoryGraphics.ReleaseHdc(memoryhDC);
+            destGraphics.Dispose();
+            memoryGraphics.Dispose();
         }
 
         /// <summary>
@@ -108,16 +112,22 @@ namespace Alt.Fuel_GUI
             bound.Y = (bound.Size.Height / 2) - memoryImage.Size.Height / 2;
             bound.X = bound.Size.Width / 2 - memoryImage.Size.Width / 2;
             e.Graphics.DrawImage(memoryImage, bound.X, bound.Y);
+            printFont1.Dispose();
         }
 
         public void ShowPreview(Control c)
         {
             PrintPreviewDialog print_preview = new PrintPreviewDialog();
+            // Mono's preview leaves its own controller on the document, after which Print sends
+            // nothing to the printer and the next preview stays blank; it is put back afterwards.
+            PrintController controller = printDocument.PrintController;
 
             Capture(c);
             print_preview.Document = printDocument;
             print_preview.WindowState = FormWindowState.Maximized;
             print_preview.ShowDialog();
+            print_preview.Dispose();
+            printDocument.PrintController = controller;
         }
     }
 }

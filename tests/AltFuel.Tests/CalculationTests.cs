@@ -65,6 +65,33 @@ namespace AltFuel.Tests
             Assert.Equal(1.26 * 65000 + 1.54 * (1 + 0.101 * 0.7) * 75000 + 18, gse.CO, 6);
         }
 
+        static Emissions CurrentGse(Action<EDMSTables> change)
+        {
+            var tables = new EDMSTables();
+            tables.LoadTables(Study.Folder);
+            change(tables);
+            var gse = new Emissions();
+            new EmisCalculator().CalcGSECurrentEmis(tables, gse);
+            return gse;
+        }
+
+        [Fact]
+        public void CurrentGseEmissionsTakeTheNonroadRowOfTheUnitsModelYear()
+        {
+            // The ground power unit built 2005 at 40 hp: Nonroad's 2000 row for 0-50 hp, not the
+            // 2010 row after it; 40 hp at 75% for 30000 s gives 15000 hp-minutes.
+            Emissions gse = CurrentGse(t => t.ACGSE.Data[1].Horsepower = 40);
+            Assert.Equal(1.5 * 27500 + 3.5 * (1 + 0.101 * 0.5) * 15000 + 10, gse.CO, 6);
+        }
+
+        [Fact]
+        public void CurrentGseEmissionsOfAStudyWithoutAircraftYearsAreItsGseRows()
+        {
+            Emissions gse = CurrentGse(t => t.AllEmis.AircraftEmissions.Clear());
+            Assert.Equal(10.0, gse.CO);
+            Assert.Equal(0.0, gse.Fuel);
+        }
+
         [Fact]
         public void AlternativeAircraftEmissionsFollowTheBlend()
         {
@@ -99,6 +126,7 @@ namespace AltFuel.Tests
             Assert.Equal(4 * M.DefaultULSPM10SlowerAbove, alt.PM25, 9);
             calc.CalcGSEAlternativeEmis(Study.Tables, alt, current, FuelCombos.JETA_SPK, 50, true);
             Assert.Equal(50.0, alt.NOx);
+            Assert.True(double.IsNaN(alt.THC));
             calc.CalcGSEAlternativeEmis(Study.Tables, alt, current, FuelCombos.ULSJ, 50, false);
             Assert.Equal(100.0, alt.CO);
             Assert.Equal(4.0, alt.PM25);
@@ -188,6 +216,12 @@ namespace AltFuel.Tests
             outputs.Calculate(inputs, new SetupInputs { Diesel_usage = 0 });
             Assert.Equal(0.0, outputs.total_cost_avoided_cpg);
             Assert.Equal(0.0, outputs.monthly_Decommission_cc_cpg);
+            Assert.Equal(0.0, outputs.GSE_cc_cpg);
+            Assert.Equal(0.0, outputs.Decommission_cc_cpg);
+            inputs.AC_interest_rate = 0;
+            outputs.Calculate(inputs, new SetupInputs { Diesel_usage = 1000 });
+            Assert.Equal(3000000.0 / 120, outputs.monthly_Decommission_cc_tc, 9);
+            Assert.Equal(outputs.total_cost_avoided_tc / 120, outputs.monthly_cost_avoided_tc, 9);
             inputs.AC_loan_period = 0;
             outputs.Calculate(inputs, new SetupInputs { Diesel_usage = 1000 });
             Assert.Equal(0.0, outputs.monthly_cost_avoided_tc);

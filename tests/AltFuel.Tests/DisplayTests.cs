@@ -34,7 +34,7 @@ namespace AltFuel.Tests
         {
             var range = new GreenHouseEmissions.MinMax(1234, 5678);
             Assert.Equal("1200 - 5700", Formatted(new MinMaxColumn(), range));
-            Assert.Equal(1200.0, range.Min);
+            Assert.Equal(1234.0, range.Min);
             Assert.Equal("1230", Formatted(new MinMaxColumn { SigFigs = 3 }, new GreenHouseEmissions.MinMax(1231, 1229)));
         }
 

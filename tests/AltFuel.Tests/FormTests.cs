@@ -32,8 +32,10 @@ namespace AltFuel.Tests
             {
                 Control current = Find<Control>(form, "currentEmissionsGrid");
                 Assert.Equal("Aircraft", Cell(current, 0, 0));
-                Assert.Equal("1000", Cell(current, 0, 1));
-                Assert.NotEqual("0", Cell(current, 1, 1));
+                Assert.Equal("60", Cell(current, 0, 1));
+                Assert.Equal("N/A", Cell(current, 1, 1));
+                Assert.Equal("1000", Cell(current, 0, 2));
+                Assert.NotEqual("0", Cell(current, 1, 2));
                 DataGridView ghg = Find<DataGridView>(form, "GHG_dataGridView");
                 Assert.Equal("Total", ghg.Rows[2].Cells[0].FormattedValue);
                 Assert.NotEqual("0", ghg.Rows[2].Cells[1].FormattedValue);
@@ -46,13 +48,13 @@ namespace AltFuel.Tests
             using (Form1 form = LoadedForm())
             {
                 Control alternative = Find<Control>(form, "alternativeEmissionsGrid");
-                string jetASpkSOx = Cell(alternative, 0, 3);
+                string jetASpkSOx = Cell(alternative, 0, 4);
                 Find<ComboBox>(form, "FuelOption_comboBox").SelectedValue = FuelCombos.ULSJ;
-                Assert.NotEqual(jetASpkSOx, Cell(alternative, 0, 3));
-                string ulsjSOx = Cell(alternative, 0, 3);
+                Assert.NotEqual(jetASpkSOx, Cell(alternative, 0, 4));
+                string ulsjSOx = Cell(alternative, 0, 4);
                 Find<ComboBox>(form, "FuelOption_comboBox").SelectedValue = FuelCombos.ULSJ_SPK;
                 Find<TextBox>(form, "percent_SPK_textbox").Text = "100";
-                Assert.NotEqual(ulsjSOx, Cell(alternative, 0, 3));
+                Assert.NotEqual(ulsjSOx, Cell(alternative, 0, 4));
 
                 Label gseCost = Find<Label>(form, "EC_GSE_gallon_cost_label");
                 string before = gseCost.Text;
