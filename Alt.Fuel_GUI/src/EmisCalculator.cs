@@ -85,10 +85,10 @@ namespace Alt.Fuel_GUI
                 gseAssign.GseSystemType = (int)acGSE_Element.SysGSEID;
 
                 GSEEmisInputData gseData_Input = new GSEEmisInputData();
-                List<Alt.Fuel_GUI.SystemTables.NonroadTable.Nonroad> lsitNonroadData = nonroadTable.Data;
+                List<Alt.Fuel_GUI.SystemTables.NonroadTable.Nonroad> listNonroadData = nonroadTable.Data;
                 // This sorts the shared Nonroad list in place on every GSE row, so other readers
                 // of tables.Nonroad see the sorted order too.
-                lsitNonroadData.Sort();
+                listNonroadData.Sort();
                 uint recentYear = 0;
 
                 // Takes the first key the dictionary yields and stops; that year then indexes the
@@ -106,12 +106,12 @@ namespace Alt.Fuel_GUI
                 {
                     // Each row of a model year up to the unit's own is tried; the rows are sorted
                     // by year, so the latest such row in the power band wins.
-                    nonroad_info = lsitNonroadData[0];
-                    for (int foo = 0; foo < nonroadListSize; foo++)
+                    nonroad_info = listNonroadData[0];
+                    for (int row = 0; row < nonroadListSize; row++)
                     {
-                        if (gseAssign.ManuYear >= lsitNonroadData[foo].YEAR)
+                        if (gseAssign.ManuYear >= listNonroadData[row].YEAR)
                         {
-                            nonroad_info = lsitNonroadData[foo];
+                            nonroad_info = listNonroadData[row];
                             // The power band is half-open: a unit exactly at MAX_POWER falls into
                             // the next band, not this one.
                             if (gseAssign.Power >= nonroad_info.MIN_POWER &&

@@ -85,40 +85,40 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
                 case FlightDLL.ProcedureStepStruct.stepTypeEnum.stepTaxiOut:
                     // A new object is built and assigned to emisOut, replacing the caller's
                     // object.
-                    EmisData aucEmisLocalData = new EmisData();    // APU emissions local data object
+                    EmisData apuEmisLocalData = new EmisData();    // APU emissions local data object
                     // Set to grams before loading so the gram-per-minute indices are stored
                     // without rescaling.
-                    aucEmisLocalData.setUnits(EmisData.UnitType.grams);
+                    apuEmisLocalData.setUnits(EmisData.UnitType.grams);
 
-                    //assign EF value to aucEmisLocalData_
+                    //assign EF value to apuEmisLocalData
                     double HC_TOG = apuEmisData.GetHCEF() * 1.156234049;
-                    aucEmisLocalData.set(EmisData.Pollutant.CO, apuEmisData.GetCOEF());
-                    aucEmisLocalData.set(EmisData.Pollutant.THC, apuEmisData.GetHCEF());
-                    aucEmisLocalData.set(EmisData.Pollutant.NMHC, HC_TOG * 1.0);
-                    aucEmisLocalData.set(EmisData.Pollutant.VOC, HC_TOG * 0.9947855);
-                    aucEmisLocalData.set(EmisData.Pollutant.TOG, HC_TOG);
-                    aucEmisLocalData.set(EmisData.Pollutant.NOx, apuEmisData.GetNoxEF());
-                    aucEmisLocalData.set(EmisData.Pollutant.SOx, apuEmisData.GetSoxEF());
-                    aucEmisLocalData.set(EmisData.Pollutant.PM10, apuEmisData.GetPMEF());
-                    aucEmisLocalData.set(EmisData.Pollutant.PM25, apuEmisData.GetPMEF());
+                    apuEmisLocalData.set(EmisData.Pollutant.CO, apuEmisData.GetCOEF());
+                    apuEmisLocalData.set(EmisData.Pollutant.THC, apuEmisData.GetHCEF());
+                    apuEmisLocalData.set(EmisData.Pollutant.NMHC, HC_TOG * 1.0);
+                    apuEmisLocalData.set(EmisData.Pollutant.VOC, HC_TOG * 0.9947855);
+                    apuEmisLocalData.set(EmisData.Pollutant.TOG, HC_TOG);
+                    apuEmisLocalData.set(EmisData.Pollutant.NOx, apuEmisData.GetNoxEF());
+                    apuEmisLocalData.set(EmisData.Pollutant.SOx, apuEmisData.GetSoxEF());
+                    apuEmisLocalData.set(EmisData.Pollutant.PM10, apuEmisData.GetPMEF());
+                    apuEmisLocalData.set(EmisData.Pollutant.PM25, apuEmisData.GetPMEF());
 
                     //set APU emission rate based on APU time, which is under seconds unit
                     //here convert seconds to minute for emission calculation
                     if (opType == FlightDLL.ProcedureStepStruct.stepTypeEnum.stepTaxiOut)
                     {
                         // Departure APU time; arrivals use ApuTimeA.
-                        aucEmisLocalData *= apuAss.ApuTimeD;
+                        apuEmisLocalData *= apuAss.ApuTimeD;
                     }
                     else if (opType == FlightDLL.ProcedureStepStruct.stepTypeEnum.stepTaxiToGate)
                     {
-                        aucEmisLocalData *= apuAss.ApuTimeA;
+                        apuEmisLocalData *= apuAss.ApuTimeA;
                     }
 
                     //unit conversion: second to minute
-                    aucEmisLocalData /= 60.0;
+                    apuEmisLocalData /= 60.0;
 
                     // Example: 10 g/min CO for 600 s gives 10 * 600 / 60 = 100 g.
-                    emisOut = aucEmisLocalData;
+                    emisOut = apuEmisLocalData;
 
                     return "SUCCESS";
 
