@@ -72,7 +72,7 @@ namespace Alt.Fuel_GUI
                    desthDC,
                    0,
                    0,
-                   13369376);
+                   (int)CopyPixelOperation.SourceCopy);
 
             destGraphics.ReleaseHdc(desthDC);
             memoryGraphics.ReleaseHdc(memoryhDC);

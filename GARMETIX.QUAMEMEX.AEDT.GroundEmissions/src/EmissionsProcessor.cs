@@ -38,12 +38,11 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
             // Initial transform of "EEDB startup emissions" from grams per second to grams
             // (per engine, so the combined thrust is shared among the engines first).
             double thcEmissions = ratedThrustKN / numOfEngines / 2 + 80;
-            // TOG from THC with the turbine factor kept in HydrocarbonProfile.turbineTogFromThc.
-            double togEmissions = thcEmissions * 1.156234049;
+            double togEmissions = thcEmissions * HydrocarbonProfile.turbineTogFromThc;
 
             // NMHC equals TOG because turbineNmhcFromTog is 1.0.
             double nmhcEmissions = togEmissions;
-            double vocEmissions = togEmissions * 0.9947855;
+            double vocEmissions = togEmissions * HydrocarbonProfile.turbineVocFromTog;
 
             // Output data is grams with altitude correction
             startupEmis.setUnits(EmisData.UnitType.grams);
@@ -91,11 +90,11 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
                     apuEmisLocalData.setUnits(EmisData.UnitType.grams);
 
                     //assign EF value to apuEmisLocalData
-                    double HC_TOG = apuEmisData.GetHCEF() * 1.156234049;
+                    double HC_TOG = apuEmisData.GetHCEF() * HydrocarbonProfile.turbineTogFromThc;
                     apuEmisLocalData.set(EmisData.Pollutant.CO, apuEmisData.GetCOEF());
                     apuEmisLocalData.set(EmisData.Pollutant.THC, apuEmisData.GetHCEF());
-                    apuEmisLocalData.set(EmisData.Pollutant.NMHC, HC_TOG * 1.0);
-                    apuEmisLocalData.set(EmisData.Pollutant.VOC, HC_TOG * 0.9947855);
+                    apuEmisLocalData.set(EmisData.Pollutant.NMHC, HC_TOG * HydrocarbonProfile.turbineNmhcFromTog);
+                    apuEmisLocalData.set(EmisData.Pollutant.VOC, HC_TOG * HydrocarbonProfile.turbineVocFromTog);
                     apuEmisLocalData.set(EmisData.Pollutant.TOG, HC_TOG);
                     apuEmisLocalData.set(EmisData.Pollutant.NOx, apuEmisData.GetNoxEF());
                     apuEmisLocalData.set(EmisData.Pollutant.SOx, apuEmisData.GetSoxEF());

@@ -110,7 +110,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
             return (tog / m_togFromVoc);
         }
         /// <summary>
-        /// Used as literals in EmissionsProcessor, so a change here must also be made there.
+        /// Turbine chain: TOG from THC, then NMHC and VOC as fractions of TOG.
         /// </summary>
         public const double turbineTogFromThc = 1.156234049;
         public const double turbineNmhcFromTog = 1.0;
