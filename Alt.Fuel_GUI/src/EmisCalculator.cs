@@ -55,14 +55,9 @@ namespace Alt.Fuel_GUI
             if (tables == null)
                 return;
 
-            Alt.Fuel_GUI.StudyTables.ACEmisTable acopemis = tables.ACEmis;
             Alt.Fuel_GUI.StudyTables.AllEmisTable emisTable = tables.AllEmis;
             Alt.Fuel_GUI.StudyTables.ACOpsTable opsTable = tables.AC_Ops;
             Alt.Fuel_GUI.SystemTables.NonroadTable nonroadTable = tables.Nonroad;
-
-            // A new enumerator is positioned before its first element, so Current here is the
-            // default key and not a year from the table.
-            uint yearKey = emisTable.AircraftEmissions.Keys.GetEnumerator().Current;
 
             // With no aircraft emission years there is no year for the factor and operation
             // tables, so no GSE assignment is worked out and only the study's GSE rows count.
@@ -196,10 +191,9 @@ namespace Alt.Fuel_GUI
 
                 int arrCount = 0;
                 int depCount = 0;
-                int dataRows = 0;
                 // Every aircraft operation row for that year is scanned for each GSE assignment,
                 // so cost grows with assignments times operation rows.
-                dataRows = opsTable.Data[recentYear].Count;
+                int dataRows = opsTable.Data[recentYear].Count;
                 EmissionsProcessor emissionsProcessor = new EmissionsProcessor();
                 GroundEmissions.EmisData acGseEmisArr = new GroundEmissions.EmisData();
                 GroundEmissions.EmisData acGseEmisDep = new GroundEmissions.EmisData();
@@ -225,8 +219,6 @@ namespace Alt.Fuel_GUI
                         acGseEmisDep *= depCount;
                         GroundEmissions.EmisData gseEmisSum = acGseEmisArr + acGseEmisDep;
                         gseData += gseEmisSum;
-
-                        gseData.get(GroundEmissions.EmisData.Pollutant.CO, GroundEmissions.EmisData.UnitType.grams);
                     }
                 }
             }
@@ -237,36 +229,36 @@ namespace Alt.Fuel_GUI
                 foreach (Pollutants pollut in Enum.GetValues(typeof(Pollutants)))
                 {
                     GroundEmissions.EmisData.Pollutant pollutEnum = GroundEmissions.EmisData.Pollutant.CO;
-                    switch ((int)pollut)
+                    switch (pollut)
                     {
-                        case (int)Pollutants.CO:
+                        case Pollutants.CO:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.CO;
                             break;
-                        case (int)Pollutants.NMHC:
+                        case Pollutants.NMHC:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.NMHC;
                             break;
-                        case (int)Pollutants.NOx:
+                        case Pollutants.NOx:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.NOx;
                             break;
-                        case (int)Pollutants.SOx:
+                        case Pollutants.SOx:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.SOx;
                             break;
-                        case (int)Pollutants.TOG:
+                        case Pollutants.TOG:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.TOG;
                             break;
-                        case (int)Pollutants.VOC:
+                        case Pollutants.VOC:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.VOC;
                             break;
-                        case (int)Pollutants.THC:
+                        case Pollutants.THC:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.THC;
                             break;
                         // PM10 has no separate ground value here, so both PM10 and PM25 take the
                         // PM2.5 mass.
-                        case (int)Pollutants.PM10:
-                        case (int)Pollutants.PM25:
+                        case Pollutants.PM10:
+                        case Pollutants.PM25:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.PM25;
                             break;
-                        case (int)Pollutants.Fuel:
+                        case Pollutants.Fuel:
                             pollutEnum = GroundEmissions.EmisData.Pollutant.FuelBurn;
                             break;
                     }
@@ -506,7 +498,6 @@ namespace Alt.Fuel_GUI
                     recentYear = kvp.Key;
             }
             double percent_SPK = percent_SPK_textbox / 100;
-            double SOxBase = MITLifecycleGHGss.GetSOxBas(recentYear);
 
             // Alternative GSE values are the current values scaled by fuel factors; SOx is carried
             // over unchanged for every blend.

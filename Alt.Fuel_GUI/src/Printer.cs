@@ -33,7 +33,6 @@ namespace Alt.Fuel_GUI
             DialogResult result = printDlg.ShowDialog();
 
             printDocument.PrinterSettings = printDlg.PrinterSettings;
-            printDlg = null;
 
             if (result == DialogResult.OK)
             {

@@ -14,7 +14,7 @@ namespace Alt.Fuel_GUI
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // The instance is discarded; only its constructor's side effects matter here.
-            EDMSTables EDMSTable = new EDMSTables();
+            new EDMSTables();
             Application.Run(new Form1());
         }
     }

@@ -245,7 +245,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
 
             //calculate pollutant emissions
             //Total power*LoadFactor*opTime/60 for conversion of sec to minutes
-            gseEmisLocalData *= ((double)assignedGse.Power * (double)assignedGse.Loadfactor / 100.0 * (opType == OPTYPE.DEPART ? assignedGse.OpTimeD : assignedGse.OpTimeA));
+            gseEmisLocalData *= ((double)assignedGse.Power * assignedGse.Loadfactor / 100.0 * (opType == OPTYPE.DEPART ? assignedGse.OpTimeD : assignedGse.OpTimeA));
             // Example: 100 hp at 50% for 600 s scales each factor by 100 * 0.5 * 600 / 60 = 500.
             gseEmisLocalData /= 60.0;
 
@@ -352,7 +352,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
 
                     //calculate pollutant emissions
                     //Total power*LoadFactor*opTime/60 for conversion of sec to minutes
-                    gseEmisLocalData *= ((double)assignedGse.Power * (double)assignedGse.Loadfactor / 100.0 * (opType == FlightDLL.ProcedureStepStruct.stepTypeEnum.stepTaxiOut ? assignedGse.OpTimeD : assignedGse.OpTimeA));
+                    gseEmisLocalData *= ((double)assignedGse.Power * assignedGse.Loadfactor / 100.0 * (opType == FlightDLL.ProcedureStepStruct.stepTypeEnum.stepTaxiOut ? assignedGse.OpTimeD : assignedGse.OpTimeA));
                     gseEmisLocalData /= 60.0;
 
                     emisOut = gseEmisLocalData;
