@@ -178,7 +178,7 @@ namespace Alt.Fuel_GUI
                                 gseData_Input.SetGseType(gseef.Type);
                                 // The fuel code is the first character of the fuel string; an
                                 // empty Fuel would throw and be skipped by the catch.
-                                gseData_Input.SetFuel(gseef.Fuel.Substring(0, 1).ToCharArray()[0]);
+                                gseData_Input.SetFuel(gseef.Fuel[0]);
                                 break;
                             }
                         }
@@ -595,7 +595,7 @@ namespace Alt.Fuel_GUI
                 AircraftAlternativeEmissions.NOx = AircraftEmissions.NOx;
                 AircraftAlternativeEmissions.SOx = AircraftEmissions.SOx;
                 AircraftAlternativeEmissions.PM25 = AircraftEmissions.PM25;
-            };
+            }
         }
         #endregion
     }

@@ -453,7 +453,7 @@ namespace GARMETIX.QUAMEMEX.AEDT.GroundEmissions
 
             //calculate pollutant emissions
             //user inputs AnnualOps in unit Operations, no conversion needed
-            gseEmisLocalData *= ((double)gsePop.EnginePower * (double)gsePop.LoadFactor / 100.0 * gsePop.AnnualOps);
+            gseEmisLocalData *= ((double)gsePop.EnginePower * gsePop.LoadFactor / 100.0 * gsePop.AnnualOps);
 
             emisOut = gseEmisLocalData;
             return "SUCCESS";
